@@ -37,6 +37,14 @@ namespace ProjectInfoManager.Example
             Console.WriteLine("UserConfigInfoFilePath: " + SysSettingInfo.UserConfigInfoFilePath);
             Console.WriteLine("LanguageDirectory:      " + SysSettingInfo.LanguageDirectory);
             Console.WriteLine("SkinsDirectory:         " + SysSettingInfo.SkinsDirectory);
+
+            ProjectInfoStruct.RegistrationInfo info = new ProjectInfoStruct.RegistrationInfo();
+            info.userName = args[0];
+            info.productName = ReleaseInfo.ProductName;
+            info.version = ReleaseInfo.Version;
+            info.companyName = ReleaseInfo.CompanyName;
+            info.md5LicenseCode = args[1];
+            Console.WriteLine("checkRegCode:           " + ProjectInfoStruct.checkRegCode(ref info));
             return 0;
         }
     }
