@@ -1,8 +1,5 @@
 namespace ProjectInfoManager
 {
-    using System;
-    using System.Runtime.CompilerServices;
-
     /// <summary>
     /// Holds product identity, web links and registry names, all set once in the static
     /// constructor. The fields are public, so any caller can still overwrite them.

@@ -1,7 +1,6 @@
 namespace ProjectInfoManager
 {
     using System;
-    using System.Runtime.CompilerServices;
     using System.Windows.Forms;
 
     /// <summary>
