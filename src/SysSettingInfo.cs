@@ -47,10 +47,10 @@ namespace ProjectInfoManager
         {
             // Reading ReleaseInfo here runs its static constructor first. The base becomes
             // Documents\Calvano\Flash Encoder for the current user.
-            string str = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\" + ReleaseInfo.CompanyName + @"\" + ReleaseInfo.ProductName;
-            TempFilesDirectory = str + @"\Temps";
-            DownloadsDirectory = str + @"\Downloads";
-            UserConfigInfoFilePath = str + @"\VideoSetting.bin";
+            string productDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\" + ReleaseInfo.CompanyName + @"\" + ReleaseInfo.ProductName;
+            TempFilesDirectory = productDirectory + @"\Temps";
+            DownloadsDirectory = productDirectory + @"\Downloads";
+            UserConfigInfoFilePath = productDirectory + @"\VideoSetting.bin";
             // Languages and skins sit beside the executable, not under the user's Documents
             // folder, so they are shared by all users.
             LanguageDirectory = Application.StartupPath + @"\lang";
