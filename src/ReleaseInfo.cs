@@ -44,8 +44,7 @@ namespace ProjectInfoManager
         {
             EvreTix = "00750128007901050117010701080111011701070124011101050122";
             wEbCAmFORwiN = "012101110077010100820090012001020079007101240104";
-            // Lower-casing an empty string yields an empty string, so FileTypes starts empty.
-            FileTypes = "".ToLower();
+            FileTypes = "";
             VendorID = "VENDOR_ID";
             CompanyName = "Calvano";
             RegistryName = "Flash Encoder";
